@@ -1,0 +1,6 @@
+using System.Web.UI;
+
+public class PagePartBase : UserControl
+{
+    public string AsRefferer { get; set; }
+}
